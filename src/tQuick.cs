@@ -22,7 +22,7 @@ namespace TransferLibrary
         /// Returns false rather than throwing when the token or the field name is null, so callers
         /// can probe before reading.
         /// </summary>
-        bool ojw(Newtonsoft.Json.Linq.JToken joObj, string fieldName) // returns whether the field exists
+        bool alanVarMi(Newtonsoft.Json.Linq.JToken joObj, string fieldName) // returns whether the field exists
         {
             // The && order keeps the indexer from running on null arguments. A field holding JSON
             // null still counts as present.

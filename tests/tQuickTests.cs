@@ -6,9 +6,9 @@ namespace TransferLibrary.Tests
 {
     public class tQuickTests
     {
-        static bool ojw(JToken joObj, string fieldName)
+        static bool alanVarMi(JToken joObj, string fieldName)
         {
-            MethodInfo metot = typeof(tQuick).GetMethod("ojw", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo metot = typeof(tQuick).GetMethod("alanVarMi", BindingFlags.Instance | BindingFlags.NonPublic);
             return (bool)metot.Invoke(new tQuick(), new object[] { joObj, fieldName });
         }
 
@@ -17,8 +17,8 @@ namespace TransferLibrary.Tests
         {
             JToken jo = JObject.Parse("{\"PoliceNo\": \"P-100\", \"Zeyil\": null}");
 
-            Assert.True(ojw(jo, "PoliceNo"));
-            Assert.True(ojw(jo, "Zeyil"));
+            Assert.True(alanVarMi(jo, "PoliceNo"));
+            Assert.True(alanVarMi(jo, "Zeyil"));
         }
 
         [Fact]
@@ -26,9 +26,9 @@ namespace TransferLibrary.Tests
         {
             JToken jo = JObject.Parse("{\"PoliceNo\": \"P-100\"}");
 
-            Assert.False(ojw(jo, "Plaka"));
-            Assert.False(ojw(null, "PoliceNo"));
-            Assert.False(ojw(jo, null));
+            Assert.False(alanVarMi(jo, "Plaka"));
+            Assert.False(alanVarMi(null, "PoliceNo"));
+            Assert.False(alanVarMi(jo, null));
         }
     }
 }
